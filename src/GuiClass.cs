@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace The_Game_Of_Life_Remastered
+{
+    public partial class GuiClass : Form
+    {
+        /*
+        This class is the main window for the game of life. It keeps a list of the cells that need to be drawn
+        and updates the labels with the counts of the board.
+        */
+
+        private List<Point> drawList = new List<Point>();
+
+        #region GUI Methods
+
+        #region Draw Section
+
+        /// <summary>
+        /// Coordinates are cell indexes, not pixels. updateSingleCell scales them by 32.
+        /// </summary>
+        public void addDrawList(int xCordinate, int yCordinate)
+        {
+            drawList.Add(new Point(xCordinate, yCordinate));
+        }
+
+        public void clearDrawList()
+        {
+            drawList.Clear();
+        }
+
+        /// <summary>
+        /// The list is emptied after drawing, so each queued cell is painted once. Cells queued
+        /// again are drawn again.
+        /// </summary>
+        public void drawCellOnBitmap()
+        {
+            foreach (Point cell in drawList)
+            {
+                updateSingleCell(cell.X, cell.Y);
+            }
+
+            clearDrawList();
+        }
+
+        public void updateSingleCell(int x, int y)
+        {
+            // A Graphics object is made and disposed for each cell, so the bitmap is not left
+            // locked between cells.
+            using (Graphics graphics = Graphics.FromImage(cellBitmap))
+            {
+                Brush brush = board.grid[x, y].getState() ? Brushes.Black : Brushes.White;
+                // Uses the same 32-pixel cell size as cellUserInteract, so clicks and drawing land
+                // on the same square.
+                graphics.FillRectangle(brush, x * 32, y * 32, 32, 32);
+            }
+
+            // Queues a repaint of the picture box. It does not paint right away.
+            pictureBoxGrid.Invalidate();
+        }
+
+        #endregion
+
+        public void updateAllLabel()
+        {
+            labelAlive.Text = board.getAlive().ToString();
+            labelDead.Text = board.getDead().ToString();
+            labelGeneration.Text = board.currentGen().ToString();
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
