@@ -18,6 +18,13 @@ namespace The_Game_Of_Life_Remastered
         private Int32 period;
         private Image drawingImage;
 
+        public Entry(string type, string name, Int32 period, Image drawingImage)
+        {
+            this.type = type;
+            this.name = name;
+            this.period = period;
+            this.drawingImage = drawingImage;
+        }
 
         //Getter methods
         public string getType() { return this.type; }

@@ -142,24 +142,25 @@ namespace The_Game_Of_Life_Remastered
 
         public void newGen()
         {
-            //Get the location of the cells on the grid
-            int[] getLocation = new int[2];
-
             int changeToAlive = 0;
             int changeToDead = 0;
 
-            int listSize = 0;
+            int listSize = size * size;
 
             while (listSize != 0)
             {
+                //Get the location of the cells on the grid
+                getLocation[0] = (listSize - 1) % size;
+                getLocation[1] = (listSize - 1) / size;
+
                 #region Sum Neighbours
 
                 //cell neighbour horizontal check
-                int sumOfNeighborHorizontal = cellNeigbourGetHorizontalPass(getLocation[0], getLocation[1], 2) +
+                int sumOfNeighborHorizontal = cellNeigbourGetHorizontalPass(getLocation[0], getLocation[1], 1) +
                                              cellNeigbourGetHorizontalPass(getLocation[0], getLocation[1], 2);
 
                 //cell neighbour vertical check
-                int sumOfNeighborVertical = cellNeigbourGetVerticalPass(getLocation[0], getLocation[1], 2) +
+                int sumOfNeighborVertical = cellNeigbourGetVerticalPass(getLocation[0], getLocation[1], 1) +
                                              cellNeigbourGetVerticalPass(getLocation[0], getLocation[1], 2);
 
                 //cell neighbour diagonal check

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -12,6 +13,20 @@ namespace The_Game_Of_Life_Remastered
         */
 
         private List<Point> drawList = new List<Point>();
+
+        internal GridBoard board;
+
+        private Bitmap cellBitmap;
+
+        public GuiClass()
+        {
+            InitializeComponent();
+            board = new GridBoard(this);
+            numericUpDownSize.Maximum = board.grid.GetLength(0);
+            numericUpDownSize.Value = board.getSize();
+            numericUpDownSize.ValueChanged += numericUpDownSize_ValueChanged;
+            newBitmap();
+        }
 
         #region GUI Methods
 
@@ -67,6 +82,53 @@ namespace The_Game_Of_Life_Remastered
             labelAlive.Text = board.getAlive().ToString();
             labelDead.Text = board.getDead().ToString();
             labelGeneration.Text = board.currentGen().ToString();
+        }
+
+        /// <summary>
+        /// Makes the bitmap anew at the board's size and draws every cell on it.
+        /// </summary>
+        private void newBitmap()
+        {
+            cellBitmap = new Bitmap(board.getSize() * 32, board.getSize() * 32);
+            pictureBoxGrid.Image = cellBitmap;
+            board.callOutDrawCellsMethod();
+            updateAllLabel();
+        }
+
+        #endregion
+
+        #region Event Handlers
+
+        // The picture box is as large as the bitmap, so every click lands on a cell within size.
+        private void pictureBoxGrid_MouseClick(object sender, MouseEventArgs e)
+        {
+            board.cellUserInteract(e.X, e.Y);
+            updateAllLabel();
+        }
+
+        private void buttonNextGeneration_Click(object sender, EventArgs e)
+        {
+            board.newGen();
+            updateAllLabel();
+        }
+
+        private void buttonClear_Click(object sender, EventArgs e)
+        {
+            board.clearBoard();
+            board.callOutDrawCellsMethod();
+            updateAllLabel();
+        }
+
+        private void buttonBook_Click(object sender, EventArgs e)
+        {
+            new TheGameOfLifeBook().Show();
+        }
+
+        private void numericUpDownSize_ValueChanged(object sender, EventArgs e)
+        {
+            board.clearBoard();
+            board.setSize((int)numericUpDownSize.Value);
+            newBitmap();
         }
 
         #endregion
