@@ -103,9 +103,9 @@ namespace The_Game_Of_Life_Remastered
         /// Changes only the number the loops use. The grid array is not resized, so a larger value
         /// makes later loops go out of range.
         /// </summary>
-        public void setSize(int temp)
+        public void setSize(int newSize)
         {
-            size = temp;
+            size = newSize;
         }
 
         #endregion
